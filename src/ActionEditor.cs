@@ -47,6 +47,7 @@ namespace VRPGText
         private System.Windows.Forms.Button button7;
         private System.Windows.Forms.Button button10;
         private System.Windows.Forms.Button button11;
+        private System.Windows.Forms.Button button12;
         private System.Windows.Forms.ContextMenuStrip ActionContext;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem pasteToolStripMenuItem;
@@ -834,6 +835,28 @@ namespace VRPGText
         }
 
 
+        /// <summary>
+        /// Copy keeps the selected lines for Paste: a single line in s, several lines in sarray,
+        /// with zaehler one less than their number.
+        /// </summary>
+        private void toolStripMenuItem1_Click(object sender, System.EventArgs e)
+        {
+            if (ActionEditor_ListBox.SelectedItems.Count > 1)
+            {
+                multiline = true;
+                zaehler = ActionEditor_ListBox.SelectedItems.Count - 1;
+                for (int i = 0; i <= zaehler; i++)
+                {
+                    sarray[i] = ActionEditor_ListBox.SelectedItems[i].ToString();
+                }
+            }
+            else if (ActionEditor_ListBox.SelectedIndex > -1)
+            {
+                multiline = false;
+                s = ActionEditor_ListBox.SelectedItem.ToString();
+            }
+        }
+
         private void Copy_Opening(object sender, System.ComponentModel.CancelEventArgs e)
         {
         }
@@ -1010,6 +1033,7 @@ namespace VRPGText
             this.button7 = new System.Windows.Forms.Button();
             this.button10 = new System.Windows.Forms.Button();
             this.button11 = new System.Windows.Forms.Button();
+            this.button12 = new System.Windows.Forms.Button();
             this.button13 = new System.Windows.Forms.Button();
             this.button14 = new System.Windows.Forms.Button();
             this.button15 = new System.Windows.Forms.Button();
@@ -1513,6 +1537,17 @@ namespace VRPGText
             this.button11.UseVisualStyleBackColor = true;
             this.button11.Click += new System.EventHandler(this.button11_Click);
             // 
+            // button12
+            // 
+            this.button12.Location = new System.Drawing.Point(287, 102);
+            this.button12.Margin = new System.Windows.Forms.Padding(2);
+            this.button12.Name = "button12";
+            this.button12.Size = new System.Drawing.Size(136, 24);
+            this.button12.TabIndex = 90;
+            this.button12.Text = "Enter Riddle";
+            this.button12.UseVisualStyleBackColor = true;
+            this.button12.Click += new System.EventHandler(this.button12_Click);
+            // 
             // button13
             // 
             this.button13.Location = new System.Drawing.Point(147, 378);
@@ -1632,6 +1667,7 @@ namespace VRPGText
             this.groupBox1.Controls.Add(this.cmdTint);
             this.groupBox1.Controls.Add(this.button17);
             this.groupBox1.Controls.Add(this.button16);
+            this.groupBox1.Controls.Add(this.button12);
             this.groupBox1.Controls.Add(this.cmdsSnd);
             this.groupBox1.Controls.Add(this.cmdSnd);
             this.groupBox1.Location = new System.Drawing.Point(4, 1);

@@ -637,14 +637,14 @@ namespace VRPGText
 
         private void runGameToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            SoundPlayer Test = new SoundPlayer(@"Music//" + Form2.listBox7.SelectedItem);
+            SoundPlayer Test = new SoundPlayer(@"Music//" + mainMusicCombo.SelectedItem);
             Test.Stop();
 
             Process gamerun = new Process();
-            // The engine path is fixed. The process runs in the editor's current working
-            // directory, and JRPG_Template.c must be found there. Start returns at once without
-            // waiting for the game to end.
-            gamerun.StartInfo.FileName = "C:\\Program Files (x86)\\GStudio8\\acknex.exe";
+            // The engine is the one chosen with Path of Acknex.exe. The process runs in the
+            // editor's current working directory, and JRPG_Template.c must be found there. Start
+            // returns at once without waiting for the game to end.
+            gamerun.StartInfo.FileName = acknex;
             gamerun.StartInfo.Arguments = "JRPG_Template.c";
             gamerun.Start();
         }
@@ -842,7 +842,7 @@ namespace VRPGText
                         searchAndPaste(animationFile, "StringManipulation.c", "STRING* p3_fightDamaged", "STRING* p3_fightDamaged = \"" + Animation[14] + "\";");
                         searchAndPaste(animationFile, "StringManipulation.c", "STRING* p3_fightItem", "STRING* p3_fightItem = \"" + Animation[11] + "\";");
                         searchAndPaste(animationFile, "StringManipulation.c", "STRING* p3_fightDead", "STRING* p3_fightDead = \"" + Animation[17] + "\";");
-                        searchAndPaste(animationFile, "StringManipulation.c", "STRING* starting_Map", "STRING* starting_Map = \"" + Animation[26] + "\";");
+                        searchAndPaste(animationFile, "StringManipulation.c", "STRING* starting_Map", "STRING* starting_Map = \"" + Animation[27] + "\";");
                         searchAndPaste(mediaFile, "Media.c", "SOUND* title_Music", "SOUND* title_Music = \"" + mainMusicCombo.SelectedItem + "\";");
 
 

@@ -635,11 +635,6 @@ namespace VRPGText
             
         }
 
-        private void label7_Click(object sender, EventArgs e)
-        {
-
-        }
-
         private void equip_ListBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Fills the form from the selected record and refreshes its fullID, using the same

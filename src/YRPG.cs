@@ -19,7 +19,26 @@ namespace VRPGText
         TextDatei animationFile = new TextDatei();
         
         
-        ActionEditor test = new ActionEditor();
+        public static List<Item> itemList = new List<Item>();
+        public static List<Skills> skillList = new List<Skills>();
+        public static List<Heros> heroesList = new List<Heros>();
+        public static List<Enemies> enemiesList = new List<Enemies>();
+        public static List<Events> eventList = new List<Events>();
+        public static List<Equip> equipList = new List<Equip>();
+        public static List<Npcs> npcList = new List<Npcs>();
+        public static List<Shops> shopList = new List<Shops>();
+        public static Booleans booleanList = new Booleans();
+        public static Vars varList = new Vars();
+
+        /// <summary>
+        /// The engine that Run Game starts; Path of Acknex.exe changes it.
+        /// </summary>
+        public static string acknex = "C:\\Program Files (x86)\\GStudio8\\acknex.exe";
+        public static bool eventOn = false;
+
+        public static ActionEditor eventEditor = new ActionEditor();
+        public static BoolManagement Bool_Management = new BoolManagement();
+        public static VarManagement VarManagement = new VarManagement();
 
         /// <summary>
         /// This is the SaveBlog instance kept by the form; SerializeBlogToXML and

@@ -204,7 +204,6 @@ public partial class YRPG : Form {
 		if (Directory.Exists (sourcePath)) {
 			String[] files = Directory.GetFiles (sourcePath);
 			pfad = Path.Combine (targetPath, copyFrom);
-			FileSecurity fileSecurity = File.GetAccessControl (sourcePath);
 			try {
 				File.Copy (sourcePath, pfad);
 			}catch(UnauthorizedAccessException) {

@@ -1,0 +1,11 @@
+// PLACEHOLDER: issue "Event editor" gives this class its dialog.
+using System.Windows.Forms;
+
+namespace VRPGText
+{
+    public class IfStatement : CommandDialog
+    {
+        public ComboBox varChoose = new ComboBox();
+        public ComboBox chooseBool = new ComboBox();
+    }
+}

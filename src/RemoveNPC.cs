@@ -1,0 +1,10 @@
+// PLACEHOLDER: issue "Event editor" gives this class its dialog.
+using System.Windows.Forms;
+
+namespace VRPGText
+{
+    public class RemoveNPC : CommandDialog
+    {
+        public ComboBox comboBox1 = new ComboBox();
+    }
+}
