@@ -1,9 +1,17 @@
-// PLACEHOLDER: issue "Event editor" gives this class its dialog.
-using System.Windows.Forms;
-
 namespace VRPGText
 {
-    public class Cutscene : CommandDialog
+    /// <summary>
+    /// Configures "--Player Invisible-- TRUE|FALSE"; the editor opens it for the Player Invisible
+    /// line.
+    /// </summary>
+    public class Cutscene : AllowMenu
     {
+        public Cutscene()
+        {
+            this.command = "Player Invisible";
+            this.allow.Text = "Make the player invisible";
+            this.Name = "Cutscene";
+            this.Text = "Player Invisible";
+        }
     }
 }

@@ -1,11 +1,16 @@
-// PLACEHOLDER: issue "Event editor" gives this class its dialog.
-using System.Windows.Forms;
-
 namespace VRPGText
 {
-    public class DoWhile : CommandDialog
+    /// <summary>
+    /// Configures a WHILE block on a bool or a variable, as IfStatement does an IF block. The
+    /// editor fills chooseBool and varChoose before showing it.
+    /// </summary>
+    public class DoWhile : IfStatement
     {
-        public ComboBox varChoose = new ComboBox();
-        public ComboBox chooseBool = new ComboBox();
+        public DoWhile()
+        {
+            this.block = "WHILE STATEMENT";
+            this.Name = "DoWhile";
+            this.Text = "Do While";
+        }
     }
 }

@@ -1,9 +1,15 @@
-// PLACEHOLDER: issue "Event editor" gives this class its dialog.
-using System.Windows.Forms;
-
 namespace VRPGText
 {
-    public class FadeIn : CommandDialog
+    /// <summary>
+    /// Configures "--Fade In Music-- seconds", the time the music takes to fade in.
+    /// </summary>
+    public class FadeIn : WaitForXSeconds
     {
+        public FadeIn()
+        {
+            this.command = "Fade In Music";
+            this.Name = "FadeIn";
+            this.Text = "Fade In Music";
+        }
     }
 }

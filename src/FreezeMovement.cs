@@ -1,9 +1,16 @@
-// PLACEHOLDER: issue "Event editor" gives this class its dialog.
-using System.Windows.Forms;
-
 namespace VRPGText
 {
-    public class FreezeMovement : CommandDialog
+    /// <summary>
+    /// Configures "--Freeze Movement-- TRUE|FALSE".
+    /// </summary>
+    public class FreezeMovement : AllowMenu
     {
+        public FreezeMovement()
+        {
+            this.command = "Freeze Movement";
+            this.allow.Text = "Freeze the player's movement";
+            this.Name = "FreezeMovement";
+            this.Text = "Freeze Movement";
+        }
     }
 }

@@ -1,9 +1,16 @@
-// PLACEHOLDER: issue "Event editor" gives this class its dialog.
-using System.Windows.Forms;
-
 namespace VRPGText
 {
-    public class FreezeWorld : CommandDialog
+    /// <summary>
+    /// Configures "--Freeze World-- TRUE" or "--Freeze World-- FALSE".
+    /// </summary>
+    public class FreezeWorld : AllowMenu
     {
+        public FreezeWorld()
+        {
+            this.command = "Freeze World";
+            this.allow.Text = "Freeze the world";
+            this.Name = "FreezeWorld";
+            this.Text = "Freeze World";
+        }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using VRPGText;
@@ -20,6 +21,8 @@ namespace YRPG.Tests
         readonly string previous = Environment.CurrentDirectory;
         readonly Timer dismiss = new Timer();
         public readonly List<string> Messages = new List<string>();
+        public readonly Queue<string> Files = new Queue<string>();
+        public DialogResult Answer = DialogResult.None;
 
         public Workspace()
         {
@@ -30,6 +33,47 @@ namespace YRPG.Tests
                 File.Copy(Path.Combine(bin, name), Path.Combine(Folder, name));
             Environment.CurrentDirectory = Folder;
 
+            ClearProject();
+
+            // A file dialog that a handler shows is answered with the next path in Files (or
+            // cancelled); a message box or other modal box with Answer, or else with its default
+            // button, and its text is kept in Messages.
+            dismiss.Interval = 200;
+            dismiss.Tick += delegate
+            {
+                foreach (Form f in new List<Form>(Application.OpenForms.OfType<Form>()))
+                {
+                    if (!f.Modal)
+                        continue;
+                    Button open = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Open" || b.Text == "Save");
+                    if (open != null && f.GetType().FullName.Contains("CommonDialog"))
+                    {
+                        if (Files.Count == 0)
+                        {
+                            f.DialogResult = DialogResult.Cancel;
+                            continue;
+                        }
+                        f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = Files.Dequeue();
+                        open.PerformClick();
+                        continue;
+                    }
+                    Messages.Add(TextOf(f));
+                    if (Answer != DialogResult.None)
+                        f.DialogResult = Answer;
+                    else if (f.AcceptButton != null)
+                        ((Button)f.AcceptButton).PerformClick();
+                    else
+                        f.DialogResult = DialogResult.OK;
+                }
+            };
+            dismiss.Start();
+        }
+
+        /// <summary>
+        /// Empties the lists that every window of the editor shares, as at a fresh start.
+        /// </summary>
+        public void ClearProject()
+        {
             VRPGText.YRPG.itemList = new List<Item>();
             VRPGText.YRPG.skillList = new List<Skills>();
             VRPGText.YRPG.heroesList = new List<Heros>();
@@ -41,23 +85,6 @@ namespace YRPG.Tests
             VRPGText.YRPG.booleanList = new Booleans();
             VRPGText.YRPG.varList = new Vars();
             VRPGText.YRPG.eventOn = false;
-
-            // A message box that a handler shows is answered with its default button, and its
-            // text is kept in Messages.
-            dismiss.Interval = 200;
-            dismiss.Tick += delegate
-            {
-                foreach (Form f in new List<Form>(System.Linq.Enumerable.OfType<Form>(Application.OpenForms)))
-                {
-                    if (f.Modal)
-                    {
-                        Messages.Add(TextOf(f));
-                        f.DialogResult = f.AcceptButton != null ? ((Button)f.AcceptButton).DialogResult : DialogResult.OK;
-                        f.Close();
-                    }
-                }
-            };
-            dismiss.Start();
         }
 
         static string TextOf(Control c)
