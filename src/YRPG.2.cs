@@ -54,6 +54,8 @@ namespace VRPGText
                 fireCheck.Checked = heroesList[heroList.SelectedIndex].atFire;
                 physicalCheck.Checked = heroesList[heroList.SelectedIndex].atPhysical;
                 waterCheck.Checked = heroesList[heroList.SelectedIndex].atWater;
+                windCheck.Checked = heroesList[heroList.SelectedIndex].atWind;
+                PHYSICAL_HERO.Value = heroesList[heroList.SelectedIndex].PHYSICAL;
 
 
 
@@ -533,6 +535,8 @@ namespace VRPGText
                 heroesList[heroList.SelectedIndex].atFire = fireCheck.Checked;
                 heroesList[heroList.SelectedIndex].atPhysical = physicalCheck.Checked;
                 heroesList[heroList.SelectedIndex].atWater = waterCheck.Checked;
+                heroesList[heroList.SelectedIndex].atWind = windCheck.Checked;
+                heroesList[heroList.SelectedIndex].PHYSICAL = PHYSICAL_HERO.Value;
 
 
 

@@ -70,9 +70,11 @@ namespace YRPG.Tests
                 Set(w, "maxHPHero", 9999);
                 Set(w, "nextEXPHero", 150000);
                 Set(w, "FIREHero", -20);
+                Set(w, "windCheck", true);
                 Workspace.Call(w, "CreateHero_Click");
                 Set(w, "nameHero", "Bram");
                 Set(w, "maxHPHero", 10);
+                Set(w, "windCheck", false);
                 Workspace.Call(w, "CreateHero_Click");
 
                 List(w, "heroList").SelectedIndex = 0;
@@ -80,12 +82,15 @@ namespace YRPG.Tests
                 Assert.Equal(9999, Num(w, "maxHPHero"));
                 Assert.Equal(150000, Num(w, "nextEXPHero"));
                 Assert.Equal(-20, Num(w, "FIREHero"));
+                Assert.True(Workspace.Get<CheckBox>(w, "windCheck").Checked);
 
                 Set(w, "nameHero", "Ariadne");
                 Set(w, "STRHero", 42);
+                Set(w, "PHYSICAL_HERO", 7);
                 Workspace.Call(w, "button1_Click");
                 Assert.Equal(new object[] { "Ariadne", "Bram" }, List(w, "heroList").Items.Cast<object>().ToArray());
                 Assert.Equal(42, Window.heroesList[0].STR);
+                Assert.Equal(7, Window.heroesList[0].PHYSICAL);
                 Assert.Equal(10, Window.heroesList[1].max_HP);
             }
         }
