@@ -382,8 +382,8 @@ namespace VRPGText
 
             // Cancelling the dialog leaves direction empty. LastIndexOf then returns -1 and
             // Substring(0, 0) gives an empty string, which clears the box. Otherwise only the file
-            // name after the last backslash is kept.
-            EnemyModelString.Text = direction.Substring(direction.LastIndexOf(@"\") + 1, (direction.Length - direction.LastIndexOf(@"\") - 1));
+            // name after the last path separator is kept.
+            EnemyModelString.Text = direction.Substring(direction.LastIndexOf(Path.DirectorySeparatorChar) + 1, (direction.Length - direction.LastIndexOf(Path.DirectorySeparatorChar) - 1));
 
 
         }

@@ -289,10 +289,10 @@ namespace VRPGText
                 pathSave = open1.FileName;
                 string finn =pathSave;
 
-                // LastIndexOf returns -1 when there is no backslash, so the whole string is kept.
+                // LastIndexOf returns -1 when there is no separator, so the whole string is kept.
                 // "C:\maps\level1.wmb" becomes "level1.wmb". pathSave keeps the full path; the
                 // text box shows only the file name.
-                int break_position = finn.LastIndexOf('\\');
+                int break_position = finn.LastIndexOf(Path.DirectorySeparatorChar);
                 finn = finn.Substring(break_position + 1, finn.Length - break_position - 1);
 
              
@@ -357,7 +357,7 @@ namespace VRPGText
                 pathSave = openFileDialog1.FileName;
                 string finn = pathSave;
 
-                int break_position = pathSave.LastIndexOf('\\');
+                int break_position = pathSave.LastIndexOf(Path.DirectorySeparatorChar);
                 finn = finn.Substring(break_position + 1, finn.Length - break_position - 1);
 
                
@@ -384,7 +384,7 @@ namespace VRPGText
                 pathSave = open1.FileName;
                 string finn = pathSave;
 
-                int break_position = finn.LastIndexOf('\\');
+                int break_position = finn.LastIndexOf(Path.DirectorySeparatorChar);
                 finn = finn.Substring(break_position + 1, finn.Length - break_position - 1);
 
                 firstMapTextBox.Text = finn;

@@ -120,12 +120,12 @@ namespace YRPG.Tests
                 File.WriteAllText(model, "");
                 ws.Files.Enqueue(model);
                 Workspace.Call(w, "chooseEnemieModel_Click");
-                Assert.EndsWith("orc.mdl", Text(w, "EnemyModelString"));
+                Assert.Equal("orc.mdl", Text(w, "EnemyModelString"));
 
                 Set(w, "nameEnemie", "OrcKing");
                 Workspace.Call(w, "EnemyApply_Click");
                 Assert.Equal("OrcKing", List(w, "enemyListBox").Items[0]);
-                Assert.EndsWith("orc.mdl", Window.enemiesList[0].enemymodel);
+                Assert.Equal("orc.mdl", Window.enemiesList[0].enemymodel);
 
                 Workspace.Call(w, "ResetEnemyValues_Click");
                 Assert.Equal(0, Num(w, "gainGold"));

@@ -34,11 +34,16 @@ namespace YRPG.Tests
             using (Workspace ws = new Workspace())
             {
                 File.WriteAllText(Path.Combine(ws.Folder, "Music", "title.ogg"), "");
+                File.WriteAllText(Path.Combine(ws.Folder, "title.wmb"), "");
+                File.WriteAllText(Path.Combine(ws.Folder, "town.wmb"), "");
                 VRPGText.YRPG window = new VRPGText.YRPG();
                 AddEvent(window, "intro");
                 Type(window, "projectNameTextBox", "Quest");
-                Type(window, "starting_Map", "title.wmb");
-                Type(window, "firstMapTextBox", "town.wmb");
+                // The choosers keep only the file name.
+                ws.Files.Enqueue(Path.Combine(ws.Folder, "title.wmb"));
+                Workspace.Call(window, "button12_Click");
+                ws.Files.Enqueue(Path.Combine(ws.Folder, "town.wmb"));
+                Workspace.Call(window, "chooseStartMap_Click");
                 Workspace.Get<CheckBox>(window, "Screen3D").Checked = true;
                 Workspace.Get<CheckBox>(window, "p2_check").Checked = true;
                 Type(window, "player1Name", "Aria");
