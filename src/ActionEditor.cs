@@ -554,13 +554,13 @@ namespace VRPGText
 
             if (ActionEditor_ListBox.SelectionMode == SelectionMode.MultiExtended)
             {
-                // After each removal the next selected item becomes the lowest selected index.
-                // Removing at SelectedIndex Count times therefore deletes the whole selection,
-                // even when it is not contiguous.
+                // The selected lines are removed from the highest down, so each removal leaves the
+                // indices still to remove in place; this deletes the whole selection, even when it
+                // is not contiguous.
                 int repeats = ActionEditor_ListBox.SelectedItems.Count;
-                for (int i = 0; i < repeats; i++)
+                for (int i = repeats - 1; i >= 0; i--)
                 {
-                    ActionEditor_ListBox.Items.RemoveAt(ActionEditor_ListBox.SelectedIndex);
+                    ActionEditor_ListBox.Items.RemoveAt(ActionEditor_ListBox.SelectedIndices[i]);
                 }
             }
             else
@@ -893,16 +893,16 @@ namespace VRPGText
 
         private void deleteToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            // Same removal rule as Delete Selected: the lowest selected index is removed once per
-            // selected item, then the line above the first one is reselected.
+            // Same removal rule as Delete Selected: every selected line is removed, then the line
+            // above the first one is reselected.
             int index = ActionEditor_ListBox.SelectedIndex - 1;
 
             if (ActionEditor_ListBox.SelectionMode == SelectionMode.MultiExtended)
             {
                 int repeats = ActionEditor_ListBox.SelectedItems.Count;
-                for (int i = 0; i < repeats; i++)
+                for (int i = repeats - 1; i >= 0; i--)
                 {
-                    ActionEditor_ListBox.Items.RemoveAt(ActionEditor_ListBox.SelectedIndex);
+                    ActionEditor_ListBox.Items.RemoveAt(ActionEditor_ListBox.SelectedIndices[i]);
                 }
             }
             else
