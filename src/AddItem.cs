@@ -6,17 +6,19 @@ namespace VRPGText
 {
     /// <summary>
     /// Configures "--Add Item-- item amount". The item list is refilled from YRPG.itemList each
-    /// time the dialog is shown.
+    /// time the dialog is shown. AddEquip does the same for equipment.
     /// </summary>
     public class AddItem : CommandDialog
     {
-        private Label label1;
-        private ComboBox item;
+        protected Label label1;
+        protected ComboBox item;
         private Label label2;
         private NumericUpDown amount;
         private Button ok;
         private Button cancel;
         private System.ComponentModel.IContainer components = null;
+        protected string command = "Add Item";
+        protected string choose = "Choose an item.";
 
         public AddItem()
         {
@@ -27,6 +29,11 @@ namespace VRPGText
         {
             if (!Visible) return;
             item.Items.Clear();
+            Fill();
+        }
+
+        protected virtual void Fill()
+        {
             foreach (Item i in YRPG.itemList)
                 item.Items.Add(i.name);
         }
@@ -35,10 +42,10 @@ namespace VRPGText
         {
             if (item.SelectedIndex < 0)
             {
-                MessageBox.Show("Choose an item.");
+                MessageBox.Show(choose);
                 return;
             }
-            WriteCommand("--Add Item-- " + item.Text + " " + amount.Value);
+            WriteCommand("--" + command + "-- " + item.Text + " " + amount.Value);
         }
 
         private void cancel_Click(object sender, EventArgs e)

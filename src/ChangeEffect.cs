@@ -6,17 +6,20 @@ namespace VRPGText
 {
     /// <summary>
     /// Configures "--Change Effect-- hero status". The hero list is refilled from YRPG.heroesList
-    /// each time the dialog is shown.
+    /// each time the dialog is shown. ChangeParty and LearnSkill pair a hero with their own second
+    /// choice the same way.
     /// </summary>
     public class ChangeEffect : CommandDialog
     {
         private Label label1;
         private ComboBox hero;
-        private Label label2;
-        private ComboBox status;
+        protected Label label2;
+        protected ComboBox status;
         private Button ok;
         private Button cancel;
         private System.ComponentModel.IContainer components = null;
+        protected string command = "Change Effect";
+        protected string choose = "Choose a hero and a status.";
 
         public ChangeEffect()
         {
@@ -29,16 +32,24 @@ namespace VRPGText
             hero.Items.Clear();
             foreach (Heros h in YRPG.heroesList)
                 hero.Items.Add(h.name);
+            Fill();
+        }
+
+        /// <summary>
+        /// Fills the second list when the dialog is shown; the statuses are fixed.
+        /// </summary>
+        protected virtual void Fill()
+        {
         }
 
         private void ok_Click(object sender, EventArgs e)
         {
             if (hero.SelectedIndex < 0 || status.SelectedIndex < 0)
             {
-                MessageBox.Show("Choose a hero and a status.");
+                MessageBox.Show(choose);
                 return;
             }
-            WriteCommand("--Change Effect-- " + hero.Text + " " + status.Text);
+            WriteCommand("--" + command + "-- " + hero.Text + " " + status.Text);
         }
 
         private void cancel_Click(object sender, EventArgs e)

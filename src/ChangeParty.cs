@@ -1,135 +1,20 @@
-using System;
-using System.Drawing;
-using System.Windows.Forms;
-
 namespace VRPGText
 {
     /// <summary>
     /// Configures "--Change Party-- hero Join" or "... Leave". The hero list is refilled from
-    /// YRPG.heroesList each time the dialog is shown.
+    /// YRPG.heroesList each time the dialog is shown, as in ChangeEffect.
     /// </summary>
-    public class ChangeParty : CommandDialog
+    public class ChangeParty : ChangeEffect
     {
-        private Label label1;
-        private ComboBox hero;
-        private Label label2;
-        private ComboBox action;
-        private Button ok;
-        private Button cancel;
-        private System.ComponentModel.IContainer components = null;
-
         public ChangeParty()
         {
-            InitializeComponent();
-        }
-
-        private void ChangeParty_VisibleChanged(object sender, EventArgs e)
-        {
-            if (!Visible) return;
-            hero.Items.Clear();
-            foreach (Heros h in YRPG.heroesList)
-                hero.Items.Add(h.name);
-        }
-
-        private void ok_Click(object sender, EventArgs e)
-        {
-            if (hero.SelectedIndex < 0 || action.SelectedIndex < 0)
-            {
-                MessageBox.Show("Choose a hero and Join or Leave.");
-                return;
-            }
-            WriteCommand("--Change Party-- " + hero.Text + " " + action.Text);
-        }
-
-        private void cancel_Click(object sender, EventArgs e)
-        {
-            CloseCommand();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        #region Windows Form Designer generated code
-        private void InitializeComponent()
-        {
-            this.label1 = new Label();
-            this.hero = new ComboBox();
-            this.label2 = new Label();
-            this.action = new ComboBox();
-            this.ok = new Button();
-            this.cancel = new Button();
-            this.SuspendLayout();
-            // 
-            // label1
-            // 
-            this.label1.Location = new Point(12, 15);
-            this.label1.Name = "label1";
-            this.label1.Size = new Size(66, 20);
-            this.label1.Text = "Hero:";
-            // 
-            // hero
-            // 
-            this.hero.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.hero.Location = new Point(84, 12);
-            this.hero.Name = "hero";
-            this.hero.Size = new Size(150, 21);
-            // 
-            // label2
-            // 
-            this.label2.Location = new Point(12, 42);
-            this.label2.Name = "label2";
-            this.label2.Size = new Size(66, 20);
+            this.command = "Change Party";
+            this.choose = "Choose a hero and Join or Leave.";
             this.label2.Text = "Action:";
-            // 
-            // action
-            // 
-            this.action.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.action.Items.AddRange(new object[] { "Join", "Leave" });
-            this.action.Location = new Point(84, 39);
-            this.action.Name = "action";
-            this.action.Size = new Size(150, 21);
-            // 
-            // ok
-            // 
-            this.ok.Location = new Point(78, 72);
-            this.ok.Name = "ok";
-            this.ok.Size = new Size(75, 23);
-            this.ok.Text = "OK";
-            this.ok.Click += new EventHandler(this.ok_Click);
-            // 
-            // cancel
-            // 
-            this.cancel.Location = new Point(159, 72);
-            this.cancel.Name = "cancel";
-            this.cancel.Size = new Size(75, 23);
-            this.cancel.Text = "Cancel";
-            this.cancel.Click += new EventHandler(this.cancel_Click);
-            // 
-            // ChangeParty
-            // 
-            this.AcceptButton = this.ok;
-            this.CancelButton = this.cancel;
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.ClientSize = new Size(246, 107);
-            this.ControlBox = false;
-            this.Controls.Add(this.label1);
-            this.Controls.Add(this.hero);
-            this.Controls.Add(this.label2);
-            this.Controls.Add(this.action);
-            this.Controls.Add(this.ok);
-            this.Controls.Add(this.cancel);
+            this.status.Items.Clear();
+            this.status.Items.AddRange(new object[] { "Join", "Leave" });
             this.Name = "ChangeParty";
-            this.ShowInTaskbar = false;
             this.Text = "Change Party";
-            this.VisibleChanged += new EventHandler(this.ChangeParty_VisibleChanged);
-            this.ResumeLayout(false);
         }
-        #endregion
     }
 }

@@ -7,15 +7,19 @@ namespace VRPGText
 {
     /// <summary>
     /// Configures "--Dialog Face-- file.png" with a picture of ./Panels, listed anew each time the
-    /// dialog is shown.
+    /// dialog is shown. PlayMusic does the same with the music of ./Music.
     /// </summary>
     public class DialogFace : CommandDialog
     {
-        private Label label1;
+        protected Label label1;
         private ComboBox face;
         private Button ok;
         private Button cancel;
         private System.ComponentModel.IContainer components = null;
+        protected string command = "Dialog Face";
+        protected string choose = "Choose a picture.";
+        protected string folder = "./Panels";
+        protected string pattern = "*.png";
 
         public DialogFace()
         {
@@ -25,7 +29,7 @@ namespace VRPGText
         private void DialogFace_VisibleChanged(object sender, EventArgs e)
         {
             if (!Visible) return;
-            if (Directory.Exists("./Panels")) YRPG.check_CbItems(face, "./Panels", "*.png");
+            if (Directory.Exists(folder)) YRPG.check_CbItems(face, folder, pattern);
             else face.Items.Clear();
         }
 
@@ -33,10 +37,10 @@ namespace VRPGText
         {
             if (face.SelectedIndex < 0)
             {
-                MessageBox.Show("Choose a picture.");
+                MessageBox.Show(choose);
                 return;
             }
-            WriteCommand("--Dialog Face-- " + face.Text);
+            WriteCommand("--" + command + "-- " + face.Text);
         }
 
         private void cancel_Click(object sender, EventArgs e)

@@ -1,137 +1,25 @@
-using System;
-using System.Drawing;
-using System.Windows.Forms;
-
 namespace VRPGText
 {
     /// <summary>
     /// Configures "--Learn Skill-- hero skill". Both lists are refilled from YRPG.heroesList and
-    /// YRPG.skillList each time the dialog is shown.
+    /// YRPG.skillList each time the dialog is shown, as in ChangeEffect.
     /// </summary>
-    public class LearnSkill : CommandDialog
+    public class LearnSkill : ChangeEffect
     {
-        private Label label1;
-        private ComboBox hero;
-        private Label label2;
-        private ComboBox skill;
-        private Button ok;
-        private Button cancel;
-        private System.ComponentModel.IContainer components = null;
-
         public LearnSkill()
         {
-            InitializeComponent();
-        }
-
-        private void LearnSkill_VisibleChanged(object sender, EventArgs e)
-        {
-            if (!Visible) return;
-            hero.Items.Clear();
-            foreach (Heros h in YRPG.heroesList)
-                hero.Items.Add(h.name);
-            skill.Items.Clear();
-            foreach (Skills s in YRPG.skillList)
-                skill.Items.Add(s.name);
-        }
-
-        private void ok_Click(object sender, EventArgs e)
-        {
-            if (hero.SelectedIndex < 0 || skill.SelectedIndex < 0)
-            {
-                MessageBox.Show("Choose a hero and a skill.");
-                return;
-            }
-            WriteCommand("--Learn Skill-- " + hero.Text + " " + skill.Text);
-        }
-
-        private void cancel_Click(object sender, EventArgs e)
-        {
-            CloseCommand();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        #region Windows Form Designer generated code
-        private void InitializeComponent()
-        {
-            this.label1 = new Label();
-            this.hero = new ComboBox();
-            this.label2 = new Label();
-            this.skill = new ComboBox();
-            this.ok = new Button();
-            this.cancel = new Button();
-            this.SuspendLayout();
-            // 
-            // label1
-            // 
-            this.label1.Location = new Point(12, 15);
-            this.label1.Name = "label1";
-            this.label1.Size = new Size(66, 20);
-            this.label1.Text = "Hero:";
-            // 
-            // hero
-            // 
-            this.hero.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.hero.Location = new Point(84, 12);
-            this.hero.Name = "hero";
-            this.hero.Size = new Size(150, 21);
-            // 
-            // label2
-            // 
-            this.label2.Location = new Point(12, 42);
-            this.label2.Name = "label2";
-            this.label2.Size = new Size(66, 20);
+            this.command = "Learn Skill";
+            this.choose = "Choose a hero and a skill.";
             this.label2.Text = "Skill:";
-            // 
-            // skill
-            // 
-            this.skill.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.skill.Location = new Point(84, 39);
-            this.skill.Name = "skill";
-            this.skill.Size = new Size(150, 21);
-            // 
-            // ok
-            // 
-            this.ok.Location = new Point(78, 72);
-            this.ok.Name = "ok";
-            this.ok.Size = new Size(75, 23);
-            this.ok.Text = "OK";
-            this.ok.Click += new EventHandler(this.ok_Click);
-            // 
-            // cancel
-            // 
-            this.cancel.Location = new Point(159, 72);
-            this.cancel.Name = "cancel";
-            this.cancel.Size = new Size(75, 23);
-            this.cancel.Text = "Cancel";
-            this.cancel.Click += new EventHandler(this.cancel_Click);
-            // 
-            // LearnSkill
-            // 
-            this.AcceptButton = this.ok;
-            this.CancelButton = this.cancel;
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.ClientSize = new Size(246, 107);
-            this.ControlBox = false;
-            this.Controls.Add(this.label1);
-            this.Controls.Add(this.hero);
-            this.Controls.Add(this.label2);
-            this.Controls.Add(this.skill);
-            this.Controls.Add(this.ok);
-            this.Controls.Add(this.cancel);
             this.Name = "LearnSkill";
-            this.ShowInTaskbar = false;
             this.Text = "Learn Skill";
-            this.VisibleChanged += new EventHandler(this.LearnSkill_VisibleChanged);
-            this.ResumeLayout(false);
         }
-        #endregion
+
+        protected override void Fill()
+        {
+            status.Items.Clear();
+            foreach (Skills s in YRPG.skillList)
+                status.Items.Add(s.name);
+        }
     }
 }

@@ -6,15 +6,17 @@ namespace VRPGText
 {
     /// <summary>
     /// Configures "--Remove NPC-- name". The editor fills comboBox1 with the NPC names before
-    /// showing it.
+    /// showing it. SwapHero does the same with the hero names.
     /// </summary>
     public class RemoveNPC : CommandDialog
     {
-        private Label label1;
+        protected Label label1;
         public ComboBox comboBox1;
         private Button ok;
         private Button cancel;
         private System.ComponentModel.IContainer components = null;
+        protected string command = "Remove NPC";
+        protected string choose = "Choose an NPC.";
 
         public RemoveNPC()
         {
@@ -25,10 +27,10 @@ namespace VRPGText
         {
             if (comboBox1.SelectedIndex < 0)
             {
-                MessageBox.Show("Choose an NPC.");
+                MessageBox.Show(choose);
                 return;
             }
-            WriteCommand("--Remove NPC-- " + comboBox1.Text);
+            WriteCommand("--" + command + "-- " + comboBox1.Text);
         }
 
         private void cancel_Click(object sender, EventArgs e)

@@ -5,7 +5,8 @@ using System.Windows.Forms;
 namespace VRPGText
 {
     /// <summary>
-    /// Configures "--Tint Screen-- r g b", each from 0 to 255.
+    /// Configures "--Tint Screen-- r g b", each from 0 to 255. ChangeFog writes its colour the
+    /// same way.
     /// </summary>
     public class TintScreen : CommandDialog
     {
@@ -18,6 +19,7 @@ namespace VRPGText
         private Button ok;
         private Button cancel;
         private System.ComponentModel.IContainer components = null;
+        protected string command = "Tint Screen";
 
         public TintScreen()
         {
@@ -26,7 +28,7 @@ namespace VRPGText
 
         private void ok_Click(object sender, EventArgs e)
         {
-            WriteCommand("--Tint Screen-- " + red.Value + " " + green.Value + " " + blue.Value);
+            WriteCommand("--" + command + "-- " + red.Value + " " + green.Value + " " + blue.Value);
         }
 
         private void cancel_Click(object sender, EventArgs e)
