@@ -32,6 +32,8 @@ namespace YRPG.Tests
             foreach (string name in new[] { "panel.h", "Media.c", "actors.c", "JRPG_Template.c", "Items.c", "StringManipulation.c" })
                 File.Copy(Path.Combine(bin, name), Path.Combine(Folder, name));
             Environment.CurrentDirectory = Folder;
+            // Mono's file dialog falls back to the Desktop folder, and warns where there is none.
+            Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", Path.GetTempPath());
 
             ClearProject();
 
