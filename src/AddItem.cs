@@ -12,8 +12,8 @@ namespace VRPGText
     {
         protected Label label1;
         protected ComboBox item;
-        private Label label2;
-        private NumericUpDown amount;
+        protected Label label2;
+        protected NumericUpDown amount;
         private Button ok;
         private Button cancel;
         private System.ComponentModel.IContainer components = null;
