@@ -6,7 +6,8 @@ namespace VRPGText
 {
     /// <summary>
     /// Configures "--Add Item-- item amount". The item list is refilled from YRPG.itemList each
-    /// time the dialog is shown. AddEquip does the same for equipment.
+    /// time the dialog is shown. AddEquip and AddExp do the same for
+    /// equipment and heroes.
     /// </summary>
     public class AddItem : CommandDialog
     {

@@ -7,7 +7,7 @@ namespace VRPGText
 {
     /// <summary>
     /// Configures "--Dialog Face-- file.png" with a picture of ./Panels, listed anew each time the
-    /// dialog is shown. PlayMusic does the same with the music of ./Music.
+    /// dialog is shown. PlayMusic and PlaySound do the same with ./Music and ./Sounds.
     /// </summary>
     public class DialogFace : CommandDialog
     {

@@ -6,13 +6,13 @@ using System.Windows.Forms;
 namespace VRPGText
 {
     /// <summary>
-    /// Configures "--Wait for X Seconds-- seconds". FadeIn and FadeOut write their seconds the
-    /// same way under their own command.
+    /// Configures "--Wait for X Seconds-- seconds". FadeIn, FadeOut and DetintScreen write their
+    /// seconds the same way under their own command.
     /// </summary>
     public class WaitForXSeconds : CommandDialog
     {
         private Label label1;
-        private NumericUpDown seconds;
+        protected NumericUpDown seconds;
         private Button ok;
         private Button cancel;
         private System.ComponentModel.IContainer components = null;
