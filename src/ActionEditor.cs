@@ -186,8 +186,8 @@ namespace VRPGText
 
         /// <summary>
         /// Grows the selection from the header downward one item at a time. It stops only once the
-        /// exact text "--End of Choice--" is among the selected items. SelectedIndex is the lowest
-        /// selected index, so SelectedIndex + a counts from the header.
+        /// exact text "--End of Choice--" is among the selected items, or at the end of the list.
+        /// SelectedIndex is the lowest selected index, so SelectedIndex + a counts from the header.
         /// </summary>
         private void selectedChoice()
         {
@@ -203,13 +203,13 @@ namespace VRPGText
                         // An end line with extra text after the marker does not count.
                         if (ActionEditor_ListBox.SelectedItems.Contains("--End of Choice--")) break;
                     }
-                    catch (System.IndexOutOfRangeException) { }
+                    catch (System.ArgumentOutOfRangeException) { break; }
                 }
         }
 
         /// <summary>
         /// Steps from save + 1 by setting SelectedIndex rather than SetSelected. It stops when the
-        /// selection holds the exact item "--END OF IF STATEMENT--".
+        /// selection holds the exact item "--END OF IF STATEMENT--", or at the end of the list.
         /// </summary>
         private void selectedIf()
         {
@@ -223,13 +223,13 @@ namespace VRPGText
                         if (ActionEditor_ListBox.SelectedItems.Contains("--END OF IF STATEMENT--")) break;
                         a++;
                     }
-                    catch (System.IndexOutOfRangeException) { }
+                    catch (System.ArgumentOutOfRangeException) { break; }
                 }
         }
 
         /// <summary>
         /// Same downward walk as selectedChoice, but it ends on the exact item "--END OF WHILE
-        /// STATEMENT--".
+        /// STATEMENT--", or at the end of the list.
         /// </summary>
         private void selectedWhile()
         {
@@ -243,7 +243,7 @@ namespace VRPGText
                         a++;
                         if (ActionEditor_ListBox.SelectedItems.Contains("--END OF WHILE STATEMENT--")) break;
                     }
-                    catch (System.IndexOutOfRangeException) { }
+                    catch (System.ArgumentOutOfRangeException) { break; }
                 }
         }
 

@@ -474,8 +474,7 @@ namespace VRPGText
             StreamReader sr = new StreamReader("JRPG_Template.c");
             String line = sr.ReadToEnd();
             sr.Close();
-            Console.WriteLine(line);
-            Console.ReadLine();
+            MessageBox.Show(line, "Help");
 
         }
 
@@ -597,6 +596,7 @@ namespace VRPGText
                     str = str + reader.Value + "\n";
             }
 
+            reader.Close();
             Console.Write(str);
         }
 
@@ -852,8 +852,7 @@ namespace VRPGText
 
                        if(goMusic.Text == "Default")
                         searchAndPaste(mediaFile, "Media.c", "SOUND* gameOver_snd", "SOUND* gameOver_snd = \"\";");
-
-
+                       else
                        searchAndPaste(mediaFile, "Media.c", "SOUND* gameOver_snd", "SOUND* gameOver_snd = \"" + goMusic.SelectedItem + "\";");
                        searchAndPaste(mediaFile, "Media.c", "SOUND* battle_Music", "SOUND* battle_Music  = \"" + battleMusic.SelectedItem + "\";");
 
@@ -927,16 +926,15 @@ namespace VRPGText
                            Console.WriteLine(ei.Message);
                        }
 
-                       int positionIntro = 0;
+                       int positionIntro = -1;
 
-		                // positionIntro ends on the matching event, or on the last event when no
-		                // name matches. If eventList is empty, the lookup below throws
-		                // ArgumentOutOfRangeException.
+		                // positionIntro ends on the matching event, and stays -1 when no name
+		                // matches or there are no events; then only a warning is shown.
 		                for(int i = 0; i < eventList.Count; i ++)
 		                {
-			                positionIntro = i;
 			                if(eventList[i].name == introEvent.Text)
 			                {
+				                positionIntro = i;
 				                break;
 			                }
 
@@ -946,6 +944,9 @@ namespace VRPGText
                      // The generated function calls the chosen event by its fullID and then passes
                      // that same fullID to wait_for. The intro event therefore needs a fullID that
                      // is a valid script identifier.
+                     if (positionIntro == -1)
+                         MessageBox.Show("Please choose an 'Intro Event'.", "Apply Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                     else
                      itemFile.Append("customMasterEvent.c", "void masterIntroEvent(){" + eventList[positionIntro].fullID + "(); wait_for("+ eventList[positionIntro].fullID +");}\r\n"); 
 
                     

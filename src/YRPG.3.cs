@@ -35,13 +35,14 @@ namespace VRPGText
 
 
                 // FileInfo.Delete does not fail when the file is absent. An IOException, such as
-                // the file being in use, is only logged, and the export still runs.
+                // the file being in use, is shown, and nothing is exported.
                 fileDel.Delete();
 
             }
             catch (IOException ext) {
 
-                Console.WriteLine(ext.Message);
+                MessageBox.Show(ext.Message, "Export Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
             }
 
             int i = 0;
@@ -176,8 +177,8 @@ namespace VRPGText
 
                 // The record writes EARTH before WIND, so check[9] comes before check[8]. Keep the
                 // index map above in step with these labels. Name and info go between the quotes
-                // exactly as typed. enabled and active are always written as TRUE.
-                string text2 = "\r\n\r\nskills* " + skillList[i].fullID + " ={\r\nname = \"" + skillList[i].name + "\";\r\ninfo = \"" + skillList[i].information + "\";\r\nhp_Effect = " + skillList[i].hp_Effect +
+                // with backslashes and quotes escaped. enabled and active are always written as TRUE.
+                string text2 = "\r\n\r\nskills* " + skillList[i].fullID + " ={\r\nname = \"" + skillList[i].name.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\";\r\ninfo = \"" + skillList[i].information.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\";\r\nhp_Effect = " + skillList[i].hp_Effect +
                     ";\r\nphysical_Effect = " + skillList[i].physical_Effect + ";\r\nfire_Effect = " + skillList[i].fire_Effect + ";\r\nwater_Effect = " + skillList[i].water_Effect + ";\r\nwind_Effect = " + skillList[i].wind_Effect +
                     ";\r\nearth_Effect = " + skillList[i].earth_Effect + ";\r\nmp_Consume = "+skillList[i].mp_Consume+";\r\nlvl = " + skillList[i].lvl + ";\r\nanimation = " + skillList[i].animation + ";\r\nantidote = " +check[0]+ ";\r\neyedrop = "+check[1]+ ";\r\nawakemaker = "
                              + check[2]+ ";\r\nlifemaker = " + check[3]+";\r\ndesilent = "+check[4]+ ";\r\npartyitem = "+check[5]+";\r\nFIRE = "+check[6] + ";\r\nWATER = "+check[7]+ ";\r\nEARTH = "+check[9]+ ";\r\nWIND = "+check[8]+ ";\r\nwhiteMagic = " +check[10]+ ";\r\nblackMagic = "
@@ -256,7 +257,7 @@ namespace VRPGText
 
                 if (skillList[skill_ListBox.SelectedIndex].id > 9)
                 {
-                    skill_IDBox.Text = "skill_0" + id;
+                    skill_IDBox.Text = "skill_" + id.ToString("000");
                     skillList[skill_ListBox.SelectedIndex].fullID = skill_IDBox.Text;
                 }
 
@@ -544,7 +545,7 @@ namespace VRPGText
             if (equipList[equipCounterID - 1].id > 9)
 
             {
-                weapon_IDBox.Text = "equip_0" + equipCounterID;
+                weapon_IDBox.Text = "equip_" + equipCounterID.ToString("000");
                 equipList[equipCounterID - 1].fullID = weapon_IDBox.Text;
             }
 
@@ -560,7 +561,7 @@ namespace VRPGText
                 return;
 
             // Same as the skill export: the old file is removed so the loop writes every record
-            // into an empty file, and an IOException is only logged.
+            // into an empty file, and an IOException is shown and stops the export.
             FileInfo fileDel = new FileInfo("customEquip.c");
 
             try
@@ -572,7 +573,8 @@ namespace VRPGText
             }
             catch (IOException ext) {
 
-                Console.WriteLine(ext.Message);
+                MessageBox.Show(ext.Message, "Export Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
             }
             
             
@@ -622,8 +624,8 @@ namespace VRPGText
                 check[6] = "FALSE";
                 
                 // Stat and element values are written as plain numbers; only the type flags become
-                // TRUE or FALSE. Name and info go between the quotes exactly as typed.
-                string equipFile = "\r\n\r\nequip* "+equipList[i].fullID+" ={\r\nname = \""+equipList[i].name+"\";\r\ninfo = \""+equipList[i].information+"\";\r\nprice = "+equipList[i].price+";\r\namount = "+equipList[i].amount+
+                // TRUE or FALSE. Name and info go between the quotes with backslashes and quotes escaped.
+                string equipFile = "\r\n\r\nequip* "+equipList[i].fullID+" ={\r\nname = \""+equipList[i].name.Replace("\\", "\\\\").Replace("\"", "\\\"")+"\";\r\ninfo = \""+equipList[i].information.Replace("\\", "\\\\").Replace("\"", "\\\"")+"\";\r\nprice = "+equipList[i].price+";\r\namount = "+equipList[i].amount+
                 ";\r\nhp_Effect = " +equipList[i].hp_Effect+";\r\nmp_Effect = "+equipList[i].mp_Effect+";\r\nFIRE = "+equipList[i].FIRE+";\r\nWATER = "+equipList[i].WATER+
                 ";\r\nEARTH = "+equipList[i].EARTH+";\r\nWIND = "+equipList[i].WIND+";\r\nSTR = "+equipList[i].STR+";\r\nDEF = "+equipList[i].DEF+";\r\nINT = "+equipList[i].INT+
                 ";\r\nGST = "+equipList[i].GST+";\r\none_Hand = "+check[0]+";\r\nweaponType = "+check[1]+";\r\nglovesType = "+check[2]+";\r\narmorType = "+check[3]+";\r\nshieldType = "+check[4]+";\r\nshoesType = "+check[5]+";\r\nsthType = "+check[6]+";\r\n\r\n}\r\n";
@@ -674,7 +676,7 @@ namespace VRPGText
                 if (equipList[equip_ListBox.SelectedIndex].id > 9)
 
                 {
-                    weapon_IDBox.Text = "equip_0" + id;
+                    weapon_IDBox.Text = "equip_" + id.ToString("000");
                     equipList[equip_ListBox.SelectedIndex].fullID = weapon_IDBox.Text;
                 }
                 
@@ -836,6 +838,7 @@ namespace VRPGText
                 event_Info.Text = eventList[event_ListBox.SelectedIndex].information;
                 event_ID.Text = eventList[event_ListBox.SelectedIndex].fullID;
 
+                event_ListBox.MouseDoubleClick -= new MouseEventHandler(event_ListBoxMouseClick );
                 event_ListBox.MouseDoubleClick += new MouseEventHandler(event_ListBoxMouseClick );
 
           
@@ -912,7 +915,7 @@ namespace VRPGText
 
                 if (eventList[eventCounterID - 1].id > 9)
                 {
-                    event_ID.Text = "event_0" + eventCounterID;
+                    event_ID.Text = "event_" + eventCounterID.ToString("000");
                     eventList[eventCounterID - 1].fullID = event_ID.Text;
                 }
 

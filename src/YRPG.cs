@@ -160,7 +160,7 @@ namespace VRPGText
             string panelTestFile = panelFile.ReadFile("panel.h");
             string mediaTestFile = mediaFile.ReadFile("media.c");
             string actorsTestFile = actorFile.ReadFile("actors.c");
-            string JRPGFileTest = actorFile.ReadFile("JRPG_Template.c");
+            string JRPGFileTest = JRPGFile.ReadFile("JRPG_Template.c");
             string itemsTestFile = itemFile.ReadFile("Items.c");
             string animationTestFile = animationFile.ReadFile("StringManipulation.c");
 
@@ -215,9 +215,14 @@ namespace VRPGText
             fileStream = new FileStream(path, FileMode.Open);
             // XML whose root or types don't match SaveBlog makes Deserialize throw
             // InvalidOperationException. The cast then only checks the runtime type.
-            blogObj = (SaveBlog)xmlSerialize.Deserialize(fileStream);
-            
-            fileStream.Close();
+            try
+            {
+                blogObj = (SaveBlog)xmlSerialize.Deserialize(fileStream);
+            }
+            finally
+            {
+                fileStream.Close();
+            }
 
 
             return blogObj;

@@ -471,7 +471,7 @@ public partial class YRPG : Form {
 				itemList[item_ListBox.SelectedIndex].fullID = itemIDBox.Text;
 			}
 			if(itemList[item_ListBox.SelectedIndex].id > 9){
-				itemIDBox.Text = "item_0" + itemIDint;
+				itemIDBox.Text = "item_" + itemIDint.ToString("000");
 				itemList[item_ListBox.SelectedIndex].fullID = itemIDBox.Text;
 			}
 		}
@@ -509,7 +509,7 @@ public partial class YRPG : Form {
 			itemList[itemCounterID-1].fullID = itemIDBox.Text;
 		}
 		if(itemList[itemCounterID-1].id > 9){
-			itemIDBox.Text = "item_0" + itemCounterID;
+			itemIDBox.Text = "item_" + itemCounterID.ToString("000");
 			itemList[itemCounterID-1].fullID = itemIDBox.Text;
 		}
 
@@ -567,7 +567,8 @@ public partial class YRPG : Form {
 			try{
 				deleteGM.Delete();
 			}catch(IOException ioe){
-				Console.WriteLine(ioe.Message);
+				MessageBox.Show(ioe.Message, "Export Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				return;
 			}
 
 			int i = 0;
@@ -603,8 +604,8 @@ public partial class YRPG : Form {
 				String str = @"
 
 object* " + itemList[i].fullID + @" ={
-name = """+itemList[i].name +@""";
-info = """+ itemList[i].information +@""";
+name = """+itemList[i].name.Replace("\\", "\\\\").Replace("\"", "\\\"") +@""";
+info = """+ itemList[i].information.Replace("\\", "\\\\").Replace("\"", "\\\"") +@""";
 amount = " + itemList[i].amount  +@";
 price = " + itemList[i].price +@";
 hp_Effect = " + itemList[i].hp_Effect +@";
@@ -711,7 +712,7 @@ partyitem = " + bools[5] +@";
 			skillList[skillCounterID-1].fullID = skill_IDBox.Text;
 		}
 		if(skillList[skillCounterID-1].id > 9){
-			skill_IDBox.Text = "skill_0" + skillCounterID;
+			skill_IDBox.Text = "skill_" + skillCounterID.ToString("000");
 			skillList[skillCounterID-1].fullID = skill_IDBox.Text;
 		}
 

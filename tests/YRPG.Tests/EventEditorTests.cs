@@ -45,6 +45,23 @@ namespace YRPG.Tests
         }
 
         [Fact]
+        public void ABlockWithoutItsEndLineIsSelectedToTheLastLine()
+        {
+            using (new Workspace())
+            {
+                foreach (string header in new[] { "--Choice Dialog-- \"Yes\" \"No\"", "--IF STATEMENT-- door == True", "--WHILE STATEMENT-- coins < 5" })
+                {
+                    ListBox list = Lines(header, "--Dialog-- \"Open\"", "--END OF IF STATEMENT-- ");
+                    list.SelectedIndex = 0;
+                    System.Drawing.Rectangle r = list.GetItemRectangle(0);
+                    Workspace.Call(VRPGText.YRPG.eventEditor, "ActionEditor_ListBox_MouseClick", new MouseEventArgs(MouseButtons.Left, 1, r.X + 5, r.Y + 2, 0));
+
+                    Assert.Equal(All(list), new ArrayList(list.SelectedItems).ToArray());
+                }
+            }
+        }
+
+        [Fact]
         public void CopyPasteAndDeleteWorkOnTheSelectedLines()
         {
             using (new Workspace())

@@ -189,12 +189,13 @@ namespace YRPG.Tests
                 Assert.True(Workspace.Get<CheckBox>(w, "skill_BM").Checked);
 
                 Set(w, "skill_Name", "Blaze");
+                Set(w, "skill_Info", "a \"hot\" C:\\fire");
                 Workspace.Call(w, "applySkill_Click");
                 Workspace.Call(w, "WriteSkill_Click");
 
                 string file = ws.Read("customSkills.c");
                 foreach (string part in new[] { "skills* skill_001 ={", "name = \"Blaze\";", "fire_Effect = 500;", "FIRE = TRUE;",
-                                                 "blackMagic = TRUE;", "skills* skill_002 ={", "hp_Effect = 800;", "whiteMagic = TRUE;" })
+                                                 "info = \"a \\\"hot\\\" C:\\\\fire\";", "blackMagic = TRUE;", "skills* skill_002 ={", "hp_Effect = 800;", "whiteMagic = TRUE;" })
                     Assert.Contains(part, file);
             }
         }
@@ -221,12 +222,12 @@ namespace YRPG.Tests
                 Assert.Equal(15000, Num(w, "weapon_Price"));
                 Assert.True(Workspace.Get<CheckBox>(w, "weapon_Weapon").Checked);
 
-                Set(w, "weapon_Name", "Sabre");
+                Set(w, "weapon_Name", "Sabre \"Moon\"");
                 Workspace.Call(w, "weapon_Apply_Click");
                 Workspace.Call(w, "weapon_Write_Click");
 
                 string file = ws.Read("customEquip.c");
-                foreach (string part in new[] { "equip* equip_001 ={", "name = \"Sabre\";", "price = 15000;", "STR = 25;", "FIRE = -5;",
+                foreach (string part in new[] { "equip* equip_001 ={", "name = \"Sabre \\\"Moon\\\"\";", "price = 15000;", "STR = 25;", "FIRE = -5;",
                                                  "one_Hand = TRUE;", "equip* equip_002 ={", "armorType = TRUE;" })
                     Assert.Contains(part, file);
             }

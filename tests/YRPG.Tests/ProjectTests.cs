@@ -67,6 +67,31 @@ namespace YRPG.Tests
         }
 
         [Fact]
+        public void ApplyWarnsOfAMissingIntroEventAndKeepsDefaultGameOverMusicEmpty()
+        {
+            using (Workspace ws = new Workspace())
+            {
+                File.WriteAllText(Path.Combine(ws.Folder, "Music", "end.ogg"), "");
+                VRPGText.YRPG window = new VRPGText.YRPG();
+                ComboBox goMusic = Workspace.Get<ComboBox>(window, "goMusic");
+                goMusic.SelectedIndex = 0;
+                goMusic.Text = "Default";
+
+                Workspace.Call(window, "button11_Click_1");
+                Assert.Contains("SOUND* gameOver_snd = \"\";", ws.Read("Media.c"));
+                // The opening hint, then battle music, main music and the intro event are missing.
+                Assert.Equal(new[] { "Info OK", "Apply Error OK", "Apply Error OK", "Apply Error OK" }, ws.Messages);
+                Assert.False(File.Exists(Path.Combine(ws.Folder, "customMasterEvent.c")));
+
+                // An intro name that matches no event calls no other event.
+                AddEvent(window, "boss");
+                Type(window, "introEvent", "intro");
+                Workspace.Call(window, "button11_Click_1");
+                Assert.False(File.Exists(Path.Combine(ws.Folder, "customMasterEvent.c")));
+            }
+        }
+
+        [Fact]
         public void ASavedProjectLoadsIntoAFreshWindow()
         {
             using (Workspace ws = new Workspace())
