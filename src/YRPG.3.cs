@@ -178,7 +178,7 @@ namespace VRPGText
                 // The record writes EARTH before WIND, so check[9] comes before check[8]. Keep the
                 // index map above in step with these labels. Name and info go between the quotes
                 // with backslashes and quotes escaped. enabled and active are always written as TRUE.
-                string text2 = "\r\n\r\nskills* " + skillList[i].fullID + " ={\r\nname = \"" + skillList[i].name.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\";\r\ninfo = \"" + skillList[i].information.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\";\r\nhp_Effect = " + skillList[i].hp_Effect +
+                string text2 = "\r\n\r\nskills* " + skillList[i].fullID + " ={\r\nname = \"" + scriptString(skillList[i].name) + "\";\r\ninfo = \"" + scriptString(skillList[i].information) + "\";\r\nhp_Effect = " + skillList[i].hp_Effect +
                     ";\r\nphysical_Effect = " + skillList[i].physical_Effect + ";\r\nfire_Effect = " + skillList[i].fire_Effect + ";\r\nwater_Effect = " + skillList[i].water_Effect + ";\r\nwind_Effect = " + skillList[i].wind_Effect +
                     ";\r\nearth_Effect = " + skillList[i].earth_Effect + ";\r\nmp_Consume = "+skillList[i].mp_Consume+";\r\nlvl = " + skillList[i].lvl + ";\r\nanimation = " + skillList[i].animation + ";\r\nantidote = " +check[0]+ ";\r\neyedrop = "+check[1]+ ";\r\nawakemaker = "
                              + check[2]+ ";\r\nlifemaker = " + check[3]+";\r\ndesilent = "+check[4]+ ";\r\npartyitem = "+check[5]+";\r\nFIRE = "+check[6] + ";\r\nWATER = "+check[7]+ ";\r\nEARTH = "+check[9]+ ";\r\nWIND = "+check[8]+ ";\r\nwhiteMagic = " +check[10]+ ";\r\nblackMagic = "
@@ -625,7 +625,7 @@ namespace VRPGText
                 
                 // Stat and element values are written as plain numbers; only the type flags become
                 // TRUE or FALSE. Name and info go between the quotes with backslashes and quotes escaped.
-                string equipFile = "\r\n\r\nequip* "+equipList[i].fullID+" ={\r\nname = \""+equipList[i].name.Replace("\\", "\\\\").Replace("\"", "\\\"")+"\";\r\ninfo = \""+equipList[i].information.Replace("\\", "\\\\").Replace("\"", "\\\"")+"\";\r\nprice = "+equipList[i].price+";\r\namount = "+equipList[i].amount+
+                string equipFile = "\r\n\r\nequip* "+equipList[i].fullID+" ={\r\nname = \""+scriptString(equipList[i].name)+"\";\r\ninfo = \""+scriptString(equipList[i].information)+"\";\r\nprice = "+equipList[i].price+";\r\namount = "+equipList[i].amount+
                 ";\r\nhp_Effect = " +equipList[i].hp_Effect+";\r\nmp_Effect = "+equipList[i].mp_Effect+";\r\nFIRE = "+equipList[i].FIRE+";\r\nWATER = "+equipList[i].WATER+
                 ";\r\nEARTH = "+equipList[i].EARTH+";\r\nWIND = "+equipList[i].WIND+";\r\nSTR = "+equipList[i].STR+";\r\nDEF = "+equipList[i].DEF+";\r\nINT = "+equipList[i].INT+
                 ";\r\nGST = "+equipList[i].GST+";\r\none_Hand = "+check[0]+";\r\nweaponType = "+check[1]+";\r\nglovesType = "+check[2]+";\r\narmorType = "+check[3]+";\r\nshieldType = "+check[4]+";\r\nshoesType = "+check[5]+";\r\nsthType = "+check[6]+";\r\n\r\n}\r\n";

@@ -24,6 +24,14 @@ public partial class YRPG : Form {
 		}
 	}
 
+	/// <summary>
+	/// The text as it goes between the double quotes of a script string, with backslashes and
+	/// double quotes escaped.
+	/// </summary>
+	static string scriptString(String text) {
+		return text.Replace("\\", "\\\\").Replace("\"", "\\\"");
+	}
+
 	private void groupBox1_Enter(object sender, EventArgs e)
 	{
 
@@ -604,8 +612,8 @@ public partial class YRPG : Form {
 				String str = @"
 
 object* " + itemList[i].fullID + @" ={
-name = """+itemList[i].name.Replace("\\", "\\\\").Replace("\"", "\\\"") +@""";
-info = """+ itemList[i].information.Replace("\\", "\\\\").Replace("\"", "\\\"") +@""";
+name = """+scriptString(itemList[i].name) +@""";
+info = """+ scriptString(itemList[i].information) +@""";
 amount = " + itemList[i].amount  +@";
 price = " + itemList[i].price +@";
 hp_Effect = " + itemList[i].hp_Effect +@";
