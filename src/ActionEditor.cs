@@ -134,7 +134,7 @@ namespace VRPGText
         private void ActionEditor_ListBox_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             int i = ActionEditor_ListBox.IndexFromPoint(e.Location);
-            if (i != -1)
+            if (i != ListBox.NoMatches)
             {
                 // This branch ignores what was clicked. A click right after a block selection
                 // never starts a new block selection.
@@ -256,7 +256,7 @@ namespace VRPGText
         private void ActionEditor_ListBox_MouseDoubleClick(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             int i = ActionEditor_ListBox.IndexFromPoint(e.Location);
-            if (i != -1)
+            if (i != ListBox.NoMatches)
             {
                 if (ActionEditor_ListBox.Text.StartsWith("-Dialog-") || ActionEditor_ListBox.Text.StartsWith("--Dialog--"))
                 {
@@ -598,11 +598,11 @@ namespace VRPGText
         /// </summary>
         private void button1_Click(object sender, System.EventArgs e)
         {
-            YRPG.eventList[((YRPG.getselectedActionEvent()))].eventCommands.Clear();
+            YRPG.eventList[YRPG.getselectedActionEvent()].eventCommands.Clear();
             // Every item is written as shown, including empty spacer lines and comment lines.
             foreach (string s in ActionEditor_ListBox.Items)
             {
-                YRPG.eventList[((YRPG.getselectedActionEvent()))].eventCommands.Add(s);
+                YRPG.eventList[YRPG.getselectedActionEvent()].eventCommands.Add(s);
             }
         }
 

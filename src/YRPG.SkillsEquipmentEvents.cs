@@ -49,7 +49,7 @@ namespace VRPGText
             // check[k] holds the C literal TRUE or FALSE for one flag: 0 antidote, 1 eyedrops, 2
             // awakemaker, 3 lifemaker, 4 desilence, 5 partycast, 6 FIRE, 7 WATER, 8 WIND, 9 EARTH,
             // 10 whiteMagic, 11 blackMagic.
-            string[] check = new string[(int)12];
+            string[] check = new string[12];
             if (skillList[i].antidote == true)
                 check[0] = "TRUE";
             else
@@ -584,7 +584,7 @@ namespace VRPGText
 
                 // check[k] holds TRUE or FALSE: 0 one_Hand, 1 weaponType, 2 gloves, 3 armor, 4
                 // shield, 5 shoes, 6 sth. The remaining slots are not used.
-                string[] check = new string[(int)12];
+                string[] check = new string[12];
                 // check[1] is set again from weaponType just below, so only weaponType decides it.
                 // The one-hand checkbox handler already ticks the weapon box.
                 if(equipList[i].one_Hand == true){

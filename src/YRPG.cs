@@ -133,10 +133,10 @@ namespace VRPGText
         /// </summary>
         bool afterStart = false;
         /// <summary>
-        /// new int() is 0, so this starts at 0. Being static, it is shared by every YRPG instance
-        /// rather than held once per form.
+        /// Starts at 0. Being static, it is shared by every YRPG instance rather than held once
+        /// per form.
         /// </summary>
-        static int selectedActionEvent = new int();
+        static int selectedActionEvent = 0;
 
         /// <summary>
         /// Both start empty rather than null.

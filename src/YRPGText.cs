@@ -506,7 +506,7 @@ public partial class YRPG : Form {
 		itemCounterID++;
 
 
-		itemList.Add(new VRPGText.Item(name,information,price,amount,hp_Effect,mp_Effect,antidote, eyedrops, awakemaker, lifemaker, desilence, partyitem, (Decimal)itemCounterID));
+		itemList.Add(new VRPGText.Item(name,information,price,amount,hp_Effect,mp_Effect,antidote, eyedrops, awakemaker, lifemaker, desilence, partyitem, itemCounterID));
 
 		item_ListBox.Items.Add(name);
 
@@ -712,7 +712,7 @@ partyitem = " + bools[5] +@";
 		                                  frFire,frWater,frWind,fREarth,
 		                                  wm, bm,
 		                                  antidote, eyedrops, awakemaker, lifemaker, desilence, partycast,
-		                                  (Decimal)skillCounterID));
+		                                  skillCounterID));
 		skill_ListBox.Items.Add(name);
 
 		if(skillList[skillCounterID-1].id < 10){
