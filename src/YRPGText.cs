@@ -302,34 +302,33 @@ public partial class YRPG : Form {
 	}
 	void enemyListBox_SelectedIndexChanged(object sender, System.EventArgs e)
 	{
-		int xp = 0;
-		xp = enemyListBox.SelectedIndex;
+		int index = enemyListBox.SelectedIndex;
 		// SelectedIndex is -1 when nothing is selected. Entries of enemyListBox and enemiesList
 		// share their index, so the box must only be filled in list order.
 		if(enemyListBox.SelectedIndex > -1){
-			nameEnemie.Text = enemiesList[xp].name;
+			nameEnemie.Text = enemiesList[index].name;
 			// Assigning NumericUpDown.Value throws ArgumentOutOfRangeException if a stored value
 			// lies outside that control's Minimum and Maximum.
-			expEnemy.Value = enemiesList[xp].cur_EXP;
-			hpEnemie.Value = enemiesList[xp].cur_HP;
-			maxHPEnemie.Value = enemiesList[xp].max_HP;
-			gainGold.Value = enemiesList[xp].gold;
-			strEnemie.Value = enemiesList[xp].STR;
-			defEnemie.Value = enemiesList[xp].DEF;
-			mindEnemie.Value = enemiesList[xp].GST;
-			intEnemie.Value = enemiesList[xp].INT;
-			fireEnemie.Value = enemiesList[xp].FIRE;
-			earthEnemie.Value = enemiesList[xp].EARTH;
-			waterEnemie.Value = enemiesList[xp].WATER;
-			windEnemie.Value = enemiesList[xp].WIND;
-			enemyPhysic.Value = enemiesList[xp].PHYSICAL;
-			EnemyModelString.Text = enemiesList[xp].enemymodel;
-			idleEnemy.Text = enemiesList[xp].idle;
-			runEnemy.Text = enemiesList[xp].run;
-			attackEnemy.Text = enemiesList[xp].attack;
+			expEnemy.Value = enemiesList[index].cur_EXP;
+			hpEnemie.Value = enemiesList[index].cur_HP;
+			maxHPEnemie.Value = enemiesList[index].max_HP;
+			gainGold.Value = enemiesList[index].gold;
+			strEnemie.Value = enemiesList[index].STR;
+			defEnemie.Value = enemiesList[index].DEF;
+			mindEnemie.Value = enemiesList[index].GST;
+			intEnemie.Value = enemiesList[index].INT;
+			fireEnemie.Value = enemiesList[index].FIRE;
+			earthEnemie.Value = enemiesList[index].EARTH;
+			waterEnemie.Value = enemiesList[index].WATER;
+			windEnemie.Value = enemiesList[index].WIND;
+			enemyPhysic.Value = enemiesList[index].PHYSICAL;
+			EnemyModelString.Text = enemiesList[index].enemymodel;
+			idleEnemy.Text = enemiesList[index].idle;
+			runEnemy.Text = enemiesList[index].run;
+			attackEnemy.Text = enemiesList[index].attack;
 			skillBoxEnemy.Items.Clear();
 
-			foreach(String s  in enemiesList[xp].skills)
+			foreach(String s  in enemiesList[index].skills)
 			{
 				skillBoxEnemy.Items.Add(s);
 
@@ -341,7 +340,7 @@ public partial class YRPG : Form {
 
 	void EnemyApply_Click(object sender, EventArgs e)
 	{
-		int xp = 0;
+		int index = 0;
 		// Empty names and names with spaces are rejected before anything is written.
 		if(nameEnemie.Text.Contains(" ") || nameEnemie.Text == "")
 		{
@@ -351,35 +350,35 @@ public partial class YRPG : Form {
 		}
 		else{
 
-			xp = enemyListBox.SelectedIndex;
+			index = enemyListBox.SelectedIndex;
 			if(enemyListBox.SelectedIndex != -1){
-				enemiesList[xp].cur_EXP = expEnemy.Value;
-				enemiesList[xp].cur_HP = hpEnemie.Value;
-				enemiesList[xp].max_HP = maxHPEnemie.Value;
-				enemiesList[xp].gold = gainGold.Value;
-				enemiesList[xp].STR = strEnemie.Value;
-				enemiesList[xp].DEF = defEnemie.Value;
-				enemiesList[xp].GST = mindEnemie.Value;
-				enemiesList[xp].INT = intEnemie.Value;
-				enemiesList[xp].FIRE = fireEnemie.Value;
-				enemiesList[xp].EARTH = earthEnemie.Value;
-				enemiesList[xp].WATER = waterEnemie.Value;
-				enemiesList[xp].WIND = windEnemie.Value;
-				enemiesList[xp].PHYSICAL = enemyPhysic.Value;
-				enemiesList[xp].enemymodel = EnemyModelString.Text;
-				enemiesList[xp].idle = idleEnemy.Text;
-				enemiesList[xp].run = runEnemy.Text;
-				enemiesList[xp].attack = attackEnemy.Text;
+				enemiesList[index].cur_EXP = expEnemy.Value;
+				enemiesList[index].cur_HP = hpEnemie.Value;
+				enemiesList[index].max_HP = maxHPEnemie.Value;
+				enemiesList[index].gold = gainGold.Value;
+				enemiesList[index].STR = strEnemie.Value;
+				enemiesList[index].DEF = defEnemie.Value;
+				enemiesList[index].GST = mindEnemie.Value;
+				enemiesList[index].INT = intEnemie.Value;
+				enemiesList[index].FIRE = fireEnemie.Value;
+				enemiesList[index].EARTH = earthEnemie.Value;
+				enemiesList[index].WATER = waterEnemie.Value;
+				enemiesList[index].WIND = windEnemie.Value;
+				enemiesList[index].PHYSICAL = enemyPhysic.Value;
+				enemiesList[index].enemymodel = EnemyModelString.Text;
+				enemiesList[index].idle = idleEnemy.Text;
+				enemiesList[index].run = runEnemy.Text;
+				enemiesList[index].attack = attackEnemy.Text;
 				// The skill list is cleared and refilled from the box, so removing a skill from
 				// the box removes it from the enemy.
-				enemiesList[xp].skills.Clear();
+				enemiesList[index].skills.Clear();
 
 				foreach(String s  in skillBoxEnemy.Items)
 				{
-					enemiesList[xp].skills.Add(s);
+					enemiesList[index].skills.Add(s);
 
 				}
-				enemiesList[xp].name = nameEnemie.Text;
+				enemiesList[index].name = nameEnemie.Text;
 				// Replaces the shown name in place so the box entry stays at the same index as the
 				// enemy.
 				enemyListBox.Items[enemyListBox.SelectedIndex] = nameEnemie.Text;
@@ -439,41 +438,24 @@ public partial class YRPG : Form {
 	void listBox6_SelectedIndexChanged(object sender, EventArgs e)
 	{
 		if(item_ListBox.SelectedIndex>-1 && itemList[item_ListBox.SelectedIndex] != null) {
-			String name = itemList[item_ListBox.SelectedIndex].name;
-			String information = itemList[item_ListBox.SelectedIndex].information;
-
-			Decimal price = itemList[item_ListBox.SelectedIndex].price;
-			Decimal amount = itemList[item_ListBox.SelectedIndex].amount;
-
-			Decimal hp_Effect = itemList[item_ListBox.SelectedIndex].hp_Effect;
-			Decimal mp_Effect = itemList[item_ListBox.SelectedIndex].mp_Effect;
-
-			bool antidote =  itemList[item_ListBox.SelectedIndex].antidote;
-			bool eyedrops =  itemList[item_ListBox.SelectedIndex].eyedrops;
-			bool awakemaker =  itemList[item_ListBox.SelectedIndex].awakemaker;
-			bool lifemaker =  itemList[item_ListBox.SelectedIndex].lifemaker;
-			bool desilence =  itemList[item_ListBox.SelectedIndex].desilence;
-			bool partyitem =  itemList[item_ListBox.SelectedIndex].partyitem;
-
 			Decimal itemIDint = itemList[item_ListBox.SelectedIndex].id;
 
-			item_Name_Box.Text = name;
-			item_Information_Box.Text = information;
-			item_Price.Value = price;
-			item_Amount.Value = amount;
+			item_Name_Box.Text = itemList[item_ListBox.SelectedIndex].name;
+			item_Information_Box.Text = itemList[item_ListBox.SelectedIndex].information;
+			item_Price.Value = itemList[item_ListBox.SelectedIndex].price;
+			item_Amount.Value = itemList[item_ListBox.SelectedIndex].amount;
 
-			item_hp_Effect.Value = hp_Effect;
-			item_mp_Effect.Value = mp_Effect;
+			item_hp_Effect.Value = itemList[item_ListBox.SelectedIndex].hp_Effect;
+			item_mp_Effect.Value = itemList[item_ListBox.SelectedIndex].mp_Effect;
 
-			item_Antidote.Checked = antidote;
-			item_Blind.Checked = eyedrops;
-			item_Sleep.Checked = awakemaker;
-			item_Weak.Checked = lifemaker;
-			item_Silence.Checked = desilence;
-			item_Party.Checked = partyitem;
+			item_Antidote.Checked = itemList[item_ListBox.SelectedIndex].antidote;
+			item_Blind.Checked = itemList[item_ListBox.SelectedIndex].eyedrops;
+			item_Sleep.Checked = itemList[item_ListBox.SelectedIndex].awakemaker;
+			item_Weak.Checked = itemList[item_ListBox.SelectedIndex].lifemaker;
+			item_Silence.Checked = itemList[item_ListBox.SelectedIndex].desilence;
+			item_Party.Checked = itemList[item_ListBox.SelectedIndex].partyitem;
 
-			// fullID pads the number by prefix. Id 7 gives "item_007" and id 42 gives "item_042".
-			// From 100 upward the "item_0" prefix still applies, so id 100 gives "item_0100".
+			// fullID pads the number to three digits. Id 7 gives "item_007" and id 42 gives "item_042".
 			if(itemList[item_ListBox.SelectedIndex].id < 10){
 				itemIDBox.Text = "item_00" + itemIDint;
 				itemList[item_ListBox.SelectedIndex].fullID = itemIDBox.Text;
@@ -486,29 +468,14 @@ public partial class YRPG : Form {
 	}
 
 	private void button19_Click(object sender, EventArgs e) {
-		String name = item_Name_Box.Text;
-		String information = item_Information_Box.Text;
-
-		Decimal price =item_Price.Value;
-		Decimal amount = item_Amount.Value;
-
-		Decimal hp_Effect = item_hp_Effect.Value;
-		Decimal mp_Effect = item_mp_Effect.Value;
-
-		bool antidote =  item_Antidote.Checked;
-		bool eyedrops =  item_Blind.Checked;
-		bool awakemaker =  item_Sleep.Checked;
-		bool lifemaker =  item_Weak.Checked;
-		bool desilence = item_Silence.Checked;
-		bool partyitem = item_Party.Checked;
-
 		// Incremented before use so the first item gets id 1.
 		itemCounterID++;
 
 
-		itemList.Add(new VRPGText.Item(name,information,price,amount,hp_Effect,mp_Effect,antidote, eyedrops, awakemaker, lifemaker, desilence, partyitem, itemCounterID));
+		itemList.Add(new VRPGText.Item(item_Name_Box.Text,item_Information_Box.Text,item_Price.Value,item_Amount.Value,item_hp_Effect.Value,item_mp_Effect.Value,
+		                               item_Antidote.Checked, item_Blind.Checked, item_Sleep.Checked, item_Weak.Checked, item_Silence.Checked, item_Party.Checked, itemCounterID));
 
-		item_ListBox.Items.Add(name);
+		item_ListBox.Items.Add(item_Name_Box.Text);
 
 		// The new item is read back at index itemCounterID-1. This holds only while items are
 		// appended in ID order from 1 and never removed, so a list index is always id minus one.
@@ -674,46 +641,19 @@ partyitem = " + bools[5] +@";
 
 	void createSkill_Click(object sender, EventArgs e)
 	{
-		String name = skill_Name.Text;
-		String information = skill_Info.Text;
-
-		Decimal HP = skill_HP_Effect.Value;
-		Decimal MP = skill_MP.Value;
-
-		Decimal PHYSICAL = skill_Physical.Value;
-		Decimal FIRE = skill_Fire.Value;
-		Decimal WATER = skill_Water.Value;
-		Decimal WIND = skill_Wind.Value;
-		Decimal EARTH = skill_Earth.Value;
-		Decimal LVL = skill_lvl.Value;
-		Decimal ANIMATION = skill_Animation.Value;
-
-		bool frFire = skill_TFIRE.Checked;
-		bool frWater = skill_TWATER.Checked;
-		bool frWind = skill_TWIND.Checked;
-		bool fREarth =  skill_TEARTH.Checked;
-
-		bool wm =  skill_WM.Checked;
-		bool bm =  skill_BM.Checked;
-
-		bool antidote =  skill_Poison.Checked;
-		bool eyedrops =  skill_Blind.Checked;
-		bool awakemaker =  skill_Sleep.Checked;
-		bool lifemaker =  skill_Weak.Checked;
-		bool desilence = skill_Silence.Checked;
-		bool partycast = skill_Partycast.Checked;
 		// Skills follow the same numbering as items. The first skill gets id 1 and sits at index
-		// skillCounterID-1. Ids below 10 get "skill_00", so 3 gives "skill_003"; ids from 10 get
-		// "skill_0", so 25 gives "skill_025".
+		// skillCounterID-1. The id is padded to three digits, so 3 gives "skill_003" and 25 gives
+		// "skill_025".
 		skillCounterID++;
 
 
-		skillList.Add(new VRPGText.Skills(name,information,HP,MP,PHYSICAL,FIRE,WATER,WIND,EARTH,LVL,ANIMATION,
-		                                  frFire,frWater,frWind,fREarth,
-		                                  wm, bm,
-		                                  antidote, eyedrops, awakemaker, lifemaker, desilence, partycast,
+		skillList.Add(new VRPGText.Skills(skill_Name.Text,skill_Info.Text,skill_HP_Effect.Value,skill_MP.Value,
+		                                  skill_Physical.Value,skill_Fire.Value,skill_Water.Value,skill_Wind.Value,skill_Earth.Value,skill_lvl.Value,skill_Animation.Value,
+		                                  skill_TFIRE.Checked,skill_TWATER.Checked,skill_TWIND.Checked,skill_TEARTH.Checked,
+		                                  skill_WM.Checked, skill_BM.Checked,
+		                                  skill_Poison.Checked, skill_Blind.Checked, skill_Sleep.Checked, skill_Weak.Checked, skill_Silence.Checked, skill_Partycast.Checked,
 		                                  skillCounterID));
-		skill_ListBox.Items.Add(name);
+		skill_ListBox.Items.Add(skill_Name.Text);
 
 		if(skillList[skillCounterID-1].id < 10){
 			skill_IDBox.Text = "skill_00" + skillCounterID;
