@@ -93,11 +93,11 @@ namespace VRPGText
         ChangeFog ChangeFog = new ChangeFog();
         System.Windows.Forms.GroupBox groupBox1;
 
-        bool choiceChoose = false;
-        int save = 0;
+        bool blockSelected = false;
+        int headerIndex = 0;
         int zaehler = 0;
-        string s = "";
-        string[] sarray = new string[99];
+        string copiedLine = "";
+        string[] copiedLines = new string[99];
         bool multiline = false;
         string[] cacheArray = new string[100];
         /// <summary>
@@ -128,7 +128,7 @@ namespace VRPGText
 
         /// <summary>
         /// The first click on a block header (choice, IF or WHILE) selects the header through its
-        /// end marker and sets choiceChoose. The next click on any item only clears the selection
+        /// end marker and sets blockSelected. The next click on any item only clears the selection
         /// and resets the flag, so a block stays highlighted for exactly one click.
         /// </summary>
         private void ActionEditor_ListBox_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
@@ -138,30 +138,30 @@ namespace VRPGText
             {
                 // This branch ignores what was clicked. A click right after a block selection
                 // never starts a new block selection.
-                if (choiceChoose == true)
+                if (blockSelected == true)
                 {
                     ActionEditor_ListBox.ClearSelected();
-                    choiceChoose = false;
+                    blockSelected = false;
                 }
                 else if (ActionEditor_ListBox.Text.StartsWith("--Choice Dialog--") || ActionEditor_ListBox.Text.StartsWith("--IF STATEMENT--") || ActionEditor_ListBox.Text.StartsWith("--WHILE STATEMENT--"))
                 {
                     // The header index is kept so selectedIf can step downward from it by absolute
                     // position.
-                    save = ActionEditor_ListBox.SelectedIndex;
+                    headerIndex = ActionEditor_ListBox.SelectedIndex;
                     if (ActionEditor_ListBox.Text.StartsWith("--Choice Dialog--"))
                     {
                         selectedChoice();
-                        choiceChoose = true;
+                        blockSelected = true;
                     }
                     if (ActionEditor_ListBox.Text.StartsWith("--IF STATEMENT--"))
                     {
                         selectedIf();
-                        choiceChoose = true;
+                        blockSelected = true;
                     }
                     if (ActionEditor_ListBox.Text.StartsWith("--WHILE STATEMENT--"))
                     {
                         selectedWhile();
-                        choiceChoose = true;
+                        blockSelected = true;
                     }
                 }
                 else
@@ -208,8 +208,8 @@ namespace VRPGText
         }
 
         /// <summary>
-        /// Steps from save + 1 by setting SelectedIndex rather than SetSelected. It stops when the
-        /// selection holds the exact item "--END OF IF STATEMENT--", or at the end of the list.
+        /// Steps from headerIndex + 1 by setting SelectedIndex rather than SetSelected. It stops when
+        /// the selection holds the exact item "--END OF IF STATEMENT--", or at the end of the list.
         /// </summary>
         private void selectedIf()
         {
@@ -219,7 +219,7 @@ namespace VRPGText
                 {
                     try
                     {
-                        ActionEditor_ListBox.SelectedIndex = save + a;
+                        ActionEditor_ListBox.SelectedIndex = headerIndex + a;
                         if (ActionEditor_ListBox.SelectedItems.Contains("--END OF IF STATEMENT--")) break;
                         a++;
                     }
@@ -836,8 +836,8 @@ namespace VRPGText
 
 
         /// <summary>
-        /// Copy keeps the selected lines for Paste: a single line in s, several lines in sarray,
-        /// with zaehler one less than their number.
+        /// Copy keeps the selected lines for Paste: a single line in copiedLine, several lines in
+        /// copiedLines, with zaehler one less than their number.
         /// </summary>
         private void toolStripMenuItem1_Click(object sender, System.EventArgs e)
         {
@@ -847,13 +847,13 @@ namespace VRPGText
                 zaehler = ActionEditor_ListBox.SelectedItems.Count - 1;
                 for (int i = 0; i <= zaehler; i++)
                 {
-                    sarray[i] = ActionEditor_ListBox.SelectedItems[i].ToString();
+                    copiedLines[i] = ActionEditor_ListBox.SelectedItems[i].ToString();
                 }
             }
             else if (ActionEditor_ListBox.SelectedIndex > -1)
             {
                 multiline = false;
-                s = ActionEditor_ListBox.SelectedItem.ToString();
+                copiedLine = ActionEditor_ListBox.SelectedItem.ToString();
             }
         }
 
@@ -876,18 +876,18 @@ namespace VRPGText
 
         private void pasteToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            // Multi-line paste inserts zaehler + 1 lines from sarray at consecutive positions
+            // Multi-line paste inserts zaehler + 1 lines from copiedLines at consecutive positions
             // below the selection, keeping their order. Example: with zaehler 2 and the selection
-            // at 4, sarray[0..2] land at 5, 6 and 7. sarray has 99 slots, so zaehler stays below
-            // 98.
+            // at 4, copiedLines[0..2] land at 5, 6 and 7. copiedLines has 99 slots, so zaehler
+            // stays below 98.
             if (multiline == true)
             {
                 for (int i = 1; i < zaehler + 2; i++)
                 {
-                    ActionEditor_ListBox.Items.Insert(ActionEditor_ListBox.SelectedIndex + i, sarray[i - 1]);
+                    ActionEditor_ListBox.Items.Insert(ActionEditor_ListBox.SelectedIndex + i, copiedLines[i - 1]);
                 }
             }
-            else ActionEditor_ListBox.Items.Insert(ActionEditor_ListBox.SelectedIndex + 1, s);
+            else ActionEditor_ListBox.Items.Insert(ActionEditor_ListBox.SelectedIndex + 1, copiedLine);
             lastIndex();
         }
 

@@ -641,8 +641,8 @@ namespace VRPGText
 
         private void runGameToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            SoundPlayer Test = new SoundPlayer(@"Music//" + mainMusicCombo.SelectedItem);
-            Test.Stop();
+            SoundPlayer player = new SoundPlayer(@"Music//" + mainMusicCombo.SelectedItem);
+            player.Stop();
 
             Process gamerun = new Process();
             // The engine is the one chosen with Path of Acknex.exe. The process runs in the

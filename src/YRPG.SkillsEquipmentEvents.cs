@@ -178,12 +178,12 @@ namespace VRPGText
                 // The record writes EARTH before WIND, so check[9] comes before check[8]. Keep the
                 // index map above in step with these labels. Name and info go between the quotes
                 // with backslashes and quotes escaped. enabled and active are always written as TRUE.
-                string text2 = "\r\n\r\nskills* " + skillList[i].fullID + " ={\r\nname = \"" + scriptString(skillList[i].name) + "\";\r\ninfo = \"" + scriptString(skillList[i].information) + "\";\r\nhp_Effect = " + skillList[i].hp_Effect +
+                string skillRecord = "\r\n\r\nskills* " + skillList[i].fullID + " ={\r\nname = \"" + scriptString(skillList[i].name) + "\";\r\ninfo = \"" + scriptString(skillList[i].information) + "\";\r\nhp_Effect = " + skillList[i].hp_Effect +
                     ";\r\nphysical_Effect = " + skillList[i].physical_Effect + ";\r\nfire_Effect = " + skillList[i].fire_Effect + ";\r\nwater_Effect = " + skillList[i].water_Effect + ";\r\nwind_Effect = " + skillList[i].wind_Effect +
                     ";\r\nearth_Effect = " + skillList[i].earth_Effect + ";\r\nmp_Consume = "+skillList[i].mp_Consume+";\r\nlvl = " + skillList[i].lvl + ";\r\nanimation = " + skillList[i].animation + ";\r\nantidote = " +check[0]+ ";\r\neyedrop = "+check[1]+ ";\r\nawakemaker = "
                              + check[2]+ ";\r\nlifemaker = " + check[3]+";\r\ndesilent = "+check[4]+ ";\r\npartyitem = "+check[5]+";\r\nFIRE = "+check[6] + ";\r\nWATER = "+check[7]+ ";\r\nEARTH = "+check[9]+ ";\r\nWIND = "+check[8]+ ";\r\nwhiteMagic = " +check[10]+ ";\r\nblackMagic = "
                              +check[11]+ ";\r\nenabled = TRUE;\r\nactive = TRUE;\r\n}\r\n";
-                 itemFile.Append("customSkills.c", text2);
+                 itemFile.Append("customSkills.c", skillRecord);
 
 
 
@@ -265,16 +265,16 @@ namespace VRPGText
             if (open1.ShowDialog() == DialogResult.OK)
             {
                 pathSave = open1.FileName;
-                string finn =pathSave;
+                string fileName =pathSave;
 
                 // LastIndexOf returns -1 when there is no separator, so the whole string is kept.
                 // "C:\maps\level1.wmb" becomes "level1.wmb". pathSave keeps the full path; the
                 // text box shows only the file name.
-                int break_position = finn.LastIndexOf(Path.DirectorySeparatorChar);
-                finn = finn.Substring(break_position + 1, finn.Length - break_position - 1);
+                int break_position = fileName.LastIndexOf(Path.DirectorySeparatorChar);
+                fileName = fileName.Substring(break_position + 1, fileName.Length - break_position - 1);
 
              
-                starting_Map.Text = finn;   
+                starting_Map.Text = fileName;   
 
             }
         }
@@ -333,14 +333,14 @@ namespace VRPGText
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 pathSave = openFileDialog1.FileName;
-                string finn = pathSave;
+                string fileName = pathSave;
 
                 int break_position = pathSave.LastIndexOf(Path.DirectorySeparatorChar);
-                finn = finn.Substring(break_position + 1, finn.Length - break_position - 1);
+                fileName = fileName.Substring(break_position + 1, fileName.Length - break_position - 1);
 
                
 
-                textbox2d.Text = finn;
+                textbox2d.Text = fileName;
             }
         }
 
@@ -360,12 +360,12 @@ namespace VRPGText
             if (open1.ShowDialog() == DialogResult.OK)
             {
                 pathSave = open1.FileName;
-                string finn = pathSave;
+                string fileName = pathSave;
 
-                int break_position = finn.LastIndexOf(Path.DirectorySeparatorChar);
-                finn = finn.Substring(break_position + 1, finn.Length - break_position - 1);
+                int break_position = fileName.LastIndexOf(Path.DirectorySeparatorChar);
+                fileName = fileName.Substring(break_position + 1, fileName.Length - break_position - 1);
 
-                firstMapTextBox.Text = finn;
+                firstMapTextBox.Text = fileName;
 
             }
         }
@@ -602,11 +602,11 @@ namespace VRPGText
                 
                 // Stat and element values are written as plain numbers; only the type flags become
                 // TRUE or FALSE. Name and info go between the quotes with backslashes and quotes escaped.
-                string equipFile = "\r\n\r\nequip* "+equipList[i].fullID+" ={\r\nname = \""+scriptString(equipList[i].name)+"\";\r\ninfo = \""+scriptString(equipList[i].information)+"\";\r\nprice = "+equipList[i].price+";\r\namount = "+equipList[i].amount+
+                string equipRecord = "\r\n\r\nequip* "+equipList[i].fullID+" ={\r\nname = \""+scriptString(equipList[i].name)+"\";\r\ninfo = \""+scriptString(equipList[i].information)+"\";\r\nprice = "+equipList[i].price+";\r\namount = "+equipList[i].amount+
                 ";\r\nhp_Effect = " +equipList[i].hp_Effect+";\r\nmp_Effect = "+equipList[i].mp_Effect+";\r\nFIRE = "+equipList[i].FIRE+";\r\nWATER = "+equipList[i].WATER+
                 ";\r\nEARTH = "+equipList[i].EARTH+";\r\nWIND = "+equipList[i].WIND+";\r\nSTR = "+equipList[i].STR+";\r\nDEF = "+equipList[i].DEF+";\r\nINT = "+equipList[i].INT+
                 ";\r\nGST = "+equipList[i].GST+";\r\none_Hand = "+check[0]+";\r\nweaponType = "+check[1]+";\r\nglovesType = "+check[2]+";\r\narmorType = "+check[3]+";\r\nshieldType = "+check[4]+";\r\nshoesType = "+check[5]+";\r\nsthType = "+check[6]+";\r\n\r\n}\r\n";
-                itemFile.Append("customEquip.c",equipFile);
+                itemFile.Append("customEquip.c",equipRecord);
                 
             }       
            
@@ -815,8 +815,8 @@ namespace VRPGText
                 event_Info.Text = eventList[event_ListBox.SelectedIndex].information;
                 event_ID.Text = eventList[event_ListBox.SelectedIndex].fullID;
 
-                event_ListBox.MouseDoubleClick -= new MouseEventHandler(event_ListBoxMouseClick );
-                event_ListBox.MouseDoubleClick += new MouseEventHandler(event_ListBoxMouseClick );
+                event_ListBox.MouseDoubleClick -= new MouseEventHandler(event_ListBoxMouseDoubleClick );
+                event_ListBox.MouseDoubleClick += new MouseEventHandler(event_ListBoxMouseDoubleClick );
 
           
             }
@@ -826,7 +826,7 @@ namespace VRPGText
         /// IndexFromPoint returns NoMatches when the double click lands below the last row, so
         /// empty space opens nothing.
         /// </summary>
-        private void event_ListBoxMouseClick(object sender, MouseEventArgs e)
+        private void event_ListBoxMouseDoubleClick(object sender, MouseEventArgs e)
         {
             int index = this.event_ListBox.IndexFromPoint(e.Location);
             if (index != System.Windows.Forms.ListBox.NoMatches)

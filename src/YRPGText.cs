@@ -194,11 +194,9 @@ public partial class YRPG : Form {
 
 
 	public void fileImport(String fileN, String path, String fullP, String targetPath, ComboBox Box, String fileEnding, bool boxUpdate){
-		String copyFrom = fileN;
-		String sourcePath = path;
-		String ursprung = Path.Combine(sourcePath, copyFrom);
+		String ursprung = Path.Combine(path, fileN);
 
-		String pfad = Path.Combine(targetPath, copyFrom);
+		String pfad = Path.Combine(targetPath, fileN);
 
 		// File.Copy does not create missing folders, so the target folder is created before the
 		// copy.
@@ -209,11 +207,11 @@ public partial class YRPG : Form {
 		// The third argument lets a re-import replace a file of the same name in the project
 		// folder.
 		File.Copy (ursprung, pfad, true);
-		if (Directory.Exists (sourcePath)) {
-			String[] files = Directory.GetFiles (sourcePath);
-			pfad = Path.Combine (targetPath, copyFrom);
+		if (Directory.Exists (path)) {
+			String[] files = Directory.GetFiles (path);
+			pfad = Path.Combine (targetPath, fileN);
 			try {
-				File.Copy (sourcePath, pfad);
+				File.Copy (path, pfad);
 			}catch(UnauthorizedAccessException) {
 			}
 			// The combo box is refreshed only when the source folder exists and boxUpdate is set.
@@ -538,9 +536,9 @@ public partial class YRPG : Form {
 			// The file is deleted first because every item is appended below. Without this, each
 			// export would add another copy of all items. FileInfo.Delete does not throw when the
 			// file is absent, so a first export goes straight to appending.
-			FileInfo deleteGM = new FileInfo("customItems.c");
+			FileInfo fileDel = new FileInfo("customItems.c");
 			try{
-				deleteGM.Delete();
+				fileDel.Delete();
 			}catch(IOException ioe){
 				MessageBox.Show(ioe.Message, "Export Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;

@@ -12,7 +12,7 @@ namespace YRPG.Tests
         static ActionEditor Editor()
         {
             ActionEditor editor = VRPGText.YRPG.eventEditor;
-            typeof(ActionEditor).GetField("choiceChoose", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(editor, false);
+            typeof(ActionEditor).GetField("blockSelected", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(editor, false);
             editor.ActionEditor_ListBox.Items.Clear();
             editor.Enabled = true;
             return editor;

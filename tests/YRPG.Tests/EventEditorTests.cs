@@ -15,7 +15,7 @@ namespace YRPG.Tests
         {
             ActionEditor editor = VRPGText.YRPG.eventEditor;
             // No block is left selected by an earlier test.
-            typeof(ActionEditor).GetField("choiceChoose", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(editor, false);
+            typeof(ActionEditor).GetField("blockSelected", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(editor, false);
             editor.ActionEditor_ListBox.Items.Clear();
             editor.ActionEditor_ListBox.Items.AddRange(lines);
             return editor.ActionEditor_ListBox;
