@@ -373,29 +373,29 @@ namespace VRPGText
 
         private void chooseEnemieModel_Click(object sender, EventArgs e)
         {
-            string direction = string.Empty;
+            string path = string.Empty;
             OpenFileDialog ofd = new OpenFileDialog();
             ofd.Filter = "3DGS Model (*.mdl)|*.mdl";
 
             if (ofd.ShowDialog() == DialogResult.OK)
-                direction = ofd.FileName;
+                path = ofd.FileName;
 
-            // Cancelling the dialog leaves direction empty. LastIndexOf then returns -1 and
+            // Cancelling the dialog leaves path empty. LastIndexOf then returns -1 and
             // Substring(0, 0) gives an empty string, which clears the box. Otherwise only the file
             // name after the last path separator is kept.
-            EnemyModelString.Text = direction.Substring(direction.LastIndexOf(Path.DirectorySeparatorChar) + 1, (direction.Length - direction.LastIndexOf(Path.DirectorySeparatorChar) - 1));
+            EnemyModelString.Text = path.Substring(path.LastIndexOf(Path.DirectorySeparatorChar) + 1, (path.Length - path.LastIndexOf(Path.DirectorySeparatorChar) - 1));
 
 
         }
 
         private void button7_Click(object sender, EventArgs e)
         {
-            string direction = string.Empty;
+            string path = string.Empty;
             OpenFileDialog ofd = new OpenFileDialog();
             ofd.Filter = "Battle Face (*.png)|*.png";
 
             if (ofd.ShowDialog() == DialogResult.OK)
-                direction = ofd.FileName;
+                path = ofd.FileName;
         }
 
             private void exitToolStripMenuItem_Click(object sender, EventArgs e)
