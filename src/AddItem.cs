@@ -6,8 +6,7 @@ namespace VRPGText
 {
     /// <summary>
     /// Configures "--Add Item-- item amount". The item list is refilled from YRPG.itemList each
-    /// time the dialog is shown. AddEquip and AddExp do the same for
-    /// equipment and heroes.
+    /// time the dialog is shown. AddEquip and AddExp do the same for equipment and heroes.
     /// </summary>
     public class AddItem : CommandDialog
     {
